@@ -1,5 +1,4 @@
 using System;
-using Google2u;
 
 namespace Google2u.Example {
 	static class Program
