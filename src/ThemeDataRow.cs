@@ -41,9 +41,10 @@ namespace Google2u {
 			if(_ambiantSkyStrArray.Length != 3 && _ambiantSkyStrArray.Length != 4) { //3 == RGB && 4 == RGBA
 				Debug.LogError("Incorrect number of parameters for Color32 in " + __ambiantSky);
 			}
-			// The buffer is sized to the number of components actually found. A component that
-			// fails to parse, such as "300" or "-1", is logged and left as 0.
-			byte[] _ambiantSkyBytes = new byte[_ambiantSkyStrArray.Length];
+			// The buffer holds every component found, and at least three, so a missing component
+			// is left as 0. A component that fails to parse, such as "300" or "-1", is logged and
+			// left as 0.
+			byte[] _ambiantSkyBytes = new byte[Math.Max(_ambiantSkyStrArray.Length, 3)];
 			for(int _itrInt = 0; _itrInt < _ambiantSkyStrArray.Length; _itrInt++) {
 				byte _value;
 				if(byte.TryParse(_ambiantSkyStrArray[_itrInt], out _value)) {
@@ -56,10 +57,12 @@ namespace Google2u {
 			this._ambiantSky.r = _ambiantSkyBytes[0];
 			this._ambiantSky.g = _ambiantSkyBytes[1];
 			this._ambiantSky.b = _ambiantSkyBytes[2];
-			// Alpha is written only when a fourth component is present. Otherwise it keeps the
-			// field's default, which is 0 for a Color32 field.
+			// Alpha is read only when a fourth component is present. Otherwise the colour is
+			// opaque, with alpha 255.
 			if(_ambiantSkyStrArray.Length == 4) {
 				this._ambiantSky.a = _ambiantSkyBytes[3];
+			}else {
+				this._ambiantSky.a = 255;
 			}
 
 			// The same parsing rules as _ambiantSky apply: three or four byte components, with
@@ -68,7 +71,7 @@ namespace Google2u {
 			if(_ambiantEquatorStrArray.Length != 3 && _ambiantEquatorStrArray.Length != 4) { //3 == RGB && 4 == RGBA
 				Debug.LogError("Incorrect number of parameters for Color32 in " + __ambiantEquator);
 			}
-			byte[] _ambiantEquatorBytes = new byte[_ambiantEquatorStrArray.Length];
+			byte[] _ambiantEquatorBytes = new byte[Math.Max(_ambiantEquatorStrArray.Length, 3)];
 			for(int _itrInt = 0; _itrInt < _ambiantEquatorStrArray.Length; _itrInt++) {
 				byte _value;
 				if(byte.TryParse(_ambiantEquatorStrArray[_itrInt], out _value)) {
@@ -82,6 +85,8 @@ namespace Google2u {
 			this._ambiantEquator.b = _ambiantEquatorBytes[2];
 			if(_ambiantEquatorStrArray.Length == 4) {
 				this._ambiantEquator.a = _ambiantEquatorBytes[3];
+			}else {
+				this._ambiantEquator.a = 255;
 			}
 
 			// The same parsing rules as _ambiantSky apply.
@@ -89,7 +94,7 @@ namespace Google2u {
 			if(_ambiantGroundStrArray.Length != 3 && _ambiantGroundStrArray.Length != 4) { //3 == RGB && 4 == RGBA
 				Debug.LogError("Incorrect number of parameters for Color32 in " + __ambiantGround);
 			}
-			byte[] _ambiantGroundBytes = new byte[_ambiantGroundStrArray.Length];
+			byte[] _ambiantGroundBytes = new byte[Math.Max(_ambiantGroundStrArray.Length, 3)];
 			for(int _itrInt = 0; _itrInt < _ambiantGroundStrArray.Length; _itrInt++) {
 				byte _value;
 				if(byte.TryParse(_ambiantGroundStrArray[_itrInt], out _value)) {
@@ -103,15 +108,16 @@ namespace Google2u {
 			this._ambiantGround.b = _ambiantGroundBytes[2];
 			if(_ambiantGroundStrArray.Length == 4) {
 				this._ambiantGround.a = _ambiantGroundBytes[3];
+			}else {
+				this._ambiantGround.a = 255;
 			}
 
-			// The same parsing rules as _ambiantSky apply. With three components, alpha keeps its
-			// default.
+			// The same parsing rules as _ambiantSky apply. With three components, alpha is 255.
 			string[] _lightColorStrArray = __lightColor.Split(",".ToCharArray(),StringSplitOptions.RemoveEmptyEntries);
 			if(_lightColorStrArray.Length != 3 && _lightColorStrArray.Length != 4) { //3 == RGB && 4 == RGBA
 				Debug.LogError("Incorrect number of parameters for Color32 in " + __lightColor);
 			}
-			byte[] _lightColorBytes = new byte[_lightColorStrArray.Length];
+			byte[] _lightColorBytes = new byte[Math.Max(_lightColorStrArray.Length, 3)];
 			for(int _itrInt = 0; _itrInt < _lightColorStrArray.Length; _itrInt++) {
 				byte _value;
 				if(byte.TryParse(_lightColorStrArray[_itrInt], out _value)) {
@@ -125,6 +131,8 @@ namespace Google2u {
 			this._lightColor.b = _lightColorBytes[2];
 			if(_lightColorStrArray.Length == 4) {
 				this._lightColor.a = _lightColorBytes[3];
+			}else {
+				this._lightColor.a = 255;
 			}
 
 			// The same parsing rules as _ambiantSky apply.
@@ -132,7 +140,7 @@ namespace Google2u {
 			if(_floorColorStrArray.Length != 3 && _floorColorStrArray.Length != 4) { //3 == RGB && 4 == RGBA
 				Debug.LogError("Incorrect number of parameters for Color32 in " + __floorColor);
 			}
-			byte[] _floorColorBytes = new byte[_floorColorStrArray.Length];
+			byte[] _floorColorBytes = new byte[Math.Max(_floorColorStrArray.Length, 3)];
 			for(int _itrInt = 0; _itrInt < _floorColorStrArray.Length; _itrInt++) {
 				byte _value;
 				if(byte.TryParse(_floorColorStrArray[_itrInt], out _value)) {
@@ -146,6 +154,8 @@ namespace Google2u {
 			this._floorColor.b = _floorColorBytes[2];
 			if(_floorColorStrArray.Length == 4) {
 				this._floorColor.a = _floorColorBytes[3];
+			}else {
+				this._floorColor.a = 255;
 			}
 
 			// The same parsing rules as _ambiantSky apply.
@@ -153,7 +163,7 @@ namespace Google2u {
 			if(_thumbsColorStrArray.Length != 3 && _thumbsColorStrArray.Length != 4) { //3 == RGB && 4 == RGBA
 				Debug.LogError("Incorrect number of parameters for Color32 in " + __thumbsColor);
 			}
-			byte[] _thumbsColorBytes = new byte[_thumbsColorStrArray.Length];
+			byte[] _thumbsColorBytes = new byte[Math.Max(_thumbsColorStrArray.Length, 3)];
 			for(int _itrInt = 0; _itrInt < _thumbsColorStrArray.Length; _itrInt++) {
 				byte _value;
 				if(byte.TryParse(_thumbsColorStrArray[_itrInt], out _value)) {
@@ -167,6 +177,8 @@ namespace Google2u {
 			this._thumbsColor.b = _thumbsColorBytes[2];
 			if(_thumbsColorStrArray.Length == 4) {
 				this._thumbsColor.a = _thumbsColorBytes[3];
+			}else {
+				this._thumbsColor.a = 255;
 			}
 
 		}

@@ -27,6 +27,17 @@ namespace Google2u.Tests {
 			Assert.Equal(string.Empty, screens.GetGenRow("SID24").GetStringData("layout"));
 		}
 
+		[Fact]
+		public void TempleEntranceExitsLeadBackAndMapTheirDrawnTiles()
+		{
+			Assert.StartsWith("A:SID36|", LevelSelectorDatas.Instance.GetRow(LevelSelectorDatas.rowIds.SID37)._exits);
+			Assert.StartsWith("A:SID56|", LevelSelectorDatas.Instance.GetRow(LevelSelectorDatas.rowIds.SID57)._exits);
+
+			LevelSelectorDatasRow temple = LevelSelectorDatas.Instance.GetRow(LevelSelectorDatas.rowIds.SID54);
+			Assert.Contains("A...█.!.█...B", temple._layout);
+			Assert.Contains("|B:SID45|", temple._exits);
+		}
+
 		[Theory]
 		[InlineData("sid3")]
 		[InlineData("69")]
